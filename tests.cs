@@ -1,0 +1,42 @@
+#:package xunit.v3@4.0.3
+#:project src/Game.csproj
+using System;
+using System.IO;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+public class JobTests
+{
+    readonly StringWriter output = new StringWriter();
+
+    public JobTests()
+    {
+        Console.SetOut(output);
+    }
+
+    [Fact]
+    public void PlayButtonLoadsFirstCutscene()
+    {
+        new GameSettings().loadGame();
+        Assert.Equal("LoadScene Animation01\n", output.ToString());
+    }
+
+    [Theory]
+    [InlineData("Animation01", "PlayFullScreenMovie a.mp4\nLoadScene Animation02\n")]
+    [InlineData("Animation02", "PlayFullScreenMovie a.mp4\nLoadScene MainMenu\n")]
+    [InlineData("Credits", "")]
+    public void CutscenePlaysThenLoadsNextScene(string scene, string expected)
+    {
+        SceneManager.LoadScene(scene);
+        output.GetStringBuilder().Clear();
+        new PlayVideo { movPath = "a.mp4" }.SendMessage("Start");
+        Assert.Equal(expected, output.ToString());
+    }
+
+    [Fact]
+    public void SingleMovieReturnsToMenu()
+    {
+        new PlayVideo2 { movPath = "a.mp4" }.SendMessage("Start");
+        Assert.Equal("PlayFullScreenMovie a.mp4\nLoadScene MainMenu\n", output.ToString());
+    }
+}
