@@ -2,6 +2,7 @@
 #:project src/Game.csproj
 using System;
 using System.IO;
+using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
 
@@ -38,5 +39,14 @@ public class JobTests
     {
         new PlayVideo2 { movPath = "a.mp4" }.SendMessage("Start");
         Assert.Equal("PlayFullScreenMovie a.mp4\nLoadScene MainMenu\n", output.ToString());
+    }
+
+    [Fact]
+    public void SpawnPointPlacesJohnWhereItStands()
+    {
+        var spawnPoint = new SpawnPoint { prefabJohn = new GameObject { name = "John" } };
+        spawnPoint.transform.position = new Vector3 { x = 1, y = 2, z = 3 };
+        spawnPoint.SendMessage("Awake");
+        Assert.Equal("Instantiate John at 1, 2, 3\n", output.ToString());
     }
 }

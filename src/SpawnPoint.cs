@@ -9,9 +9,11 @@ public class SpawnPoint : MonoBehaviour
 
     private void Awake()
     {
+        Spawn();
     }
 
     void Spawn()
     {
+        Instantiate(prefabJohn, transform.position, transform.rotation);
     }
 }

@@ -5,12 +5,39 @@ using System.Reflection;
 
 namespace UnityEngine
 {
-    public class GameObject
+    public class Object
+    {
+        public string name;
+
+        public static void Instantiate(Object original, Vector3 position, Quaternion rotation)
+        {
+            Console.WriteLine($"Instantiate {original.name} at {position.x}, {position.y}, {position.z}");
+        }
+    }
+
+    public class GameObject : Object
     {
     }
 
-    public class MonoBehaviour
+    public struct Vector3
     {
+        public float x, y, z;
+    }
+
+    public struct Quaternion
+    {
+    }
+
+    public class Transform
+    {
+        public Vector3 position;
+        public Quaternion rotation;
+    }
+
+    public class MonoBehaviour : Object
+    {
+        public Transform transform = new Transform();
+
         public void StartCoroutine(IEnumerator routine)
         {
             while (routine.MoveNext())
